@@ -103,22 +103,22 @@ public class menu : MonoBehaviour
 
     public virtual void LoadMyResources()
     {
-        mainMenuBtnBG = ((Texture2D)(Resources.Load("buttonsBg", typeof(Texture2D))));
-        missionBtn = ((Texture)(Resources.Load("missionBtn", typeof(Texture))));
-        helpBtn = ((Texture)(Resources.Load("helpBtn", typeof(Texture))));
-        helpText = ((Texture)(Resources.Load("HelpScreen", typeof(Texture))));
-        instructionBG = ((Texture)(Resources.Load("instructionBG", typeof(Texture))));
-        musicOnText = ((Texture)(Resources.Load("musicOn", typeof(Texture))));
-        musicOffText = ((Texture)(Resources.Load("musicOff", typeof(Texture))));
+        mainMenuBtnBG = (Texture2D)Resources.Load("buttonsBg", typeof(Texture2D));
+        missionBtn = (Texture)Resources.Load("missionBtn", typeof(Texture));
+        helpBtn = (Texture)Resources.Load("helpBtn", typeof(Texture));
+        helpText = (Texture)Resources.Load("HelpScreen", typeof(Texture));
+        instructionBG = (Texture)Resources.Load("instructionBG", typeof(Texture));
+        musicOnText = (Texture)Resources.Load("musicOn", typeof(Texture));
+        musicOffText = (Texture)Resources.Load("musicOff", typeof(Texture));
 
-        texShare = ((Texture)(Resources.Load("texShare", typeof(Texture))));
-        texApp = ((Texture)(Resources.Load("texApp", typeof(Texture))));
-        texSoundOn = ((Texture)(Resources.Load("texSoundOn", typeof(Texture))));
-        texSoundOff = ((Texture)(Resources.Load("texSoundOff", typeof(Texture))));
-        texTitle = ((Texture)(Resources.Load("texTitle", typeof(Texture))));
-        texBG = ((Texture)(Resources.Load("texBG", typeof(Texture))));
-        texQuit = ((Texture)(Resources.Load("texQuit", typeof(Texture))));
-        texTryMe = ((Texture)(Resources.Load("texTryMe", typeof(Texture))));
+        texShare = (Texture)Resources.Load("texShare", typeof(Texture));
+        texApp = (Texture)Resources.Load("texApp", typeof(Texture));
+        texSoundOn = (Texture)Resources.Load("texSoundOn", typeof(Texture));
+        texSoundOff = (Texture)Resources.Load("texSoundOff", typeof(Texture));
+        texTitle = (Texture)Resources.Load("texTitle", typeof(Texture));
+        texBG = (Texture)Resources.Load("texBG", typeof(Texture));
+        texQuit = (Texture)Resources.Load("texQuit", typeof(Texture));
+        texTryMe = (Texture)Resources.Load("texTryMe", typeof(Texture));
     }
 
     public virtual IEnumerator Load()
